@@ -549,6 +549,7 @@ namespace WelraLio
             {
                 case Keys.Return:
                     r = false;	 //[好きにしな]
+                    CLS_objobjKeyCode_取得KeyDown_使用Validating = "";
                     fnc画面_リスト表示等_Validating();
                     break;
 
@@ -937,7 +938,7 @@ namespace WelraLio
         private void fnc画面_入力項目基本設定()
         {
 
-            // These limits apply to typing. Validation trims the values further to 2 and 20
+            // These limits apply to typing. Validation trims the values further to 5 and 20
             // characters.
             txt入力番号.MaxLength = 15;
             txt入力番号名.MaxLength = 20;
@@ -1185,9 +1186,9 @@ namespace WelraLio
             {
                 this.Controls[str項目名].Text = this.Controls[str項目名].Text.TrimEnd();
                 this.Controls[str項目名].Text = Strings.StrConv(this.Controls[str項目名].Text, VbStrConv.Narrow, 1041/*LCID*/);
-                // Only the first two characters are kept after narrow-width conversion, so "123"
-                // becomes "12".
-                this.Controls[str項目名].Text = VB.Left(this.Controls[str項目名].Text, 2);
+                // Up to five characters, the width of the 99999 bound, are kept after narrow-width
+                // conversion.
+                this.Controls[str項目名].Text = VB.Left(this.Controls[str項目名].Text, 5);
 
                 var r1 = TLInput.入力禁止文字確認Type_001(this.Controls[str項目名].Text, intMsgSW);
                 if (!(r1))
@@ -1196,8 +1197,6 @@ namespace WelraLio
                 }
                 else
                 {
-                    // The upper bound of 99999 cannot be exceeded by a two-character value. The
-                    // check mainly rejects negative numbers.
                     if (VB.Val(this.Controls[str項目名].Text) >= 0 && VB.Val(this.Controls[str項目名].Text) <= VB.Val("99999"))
                     {
                         // The "#" format writes 0 as an empty string, so an input of "0" leaves

@@ -80,5 +80,31 @@ namespace WelraLio.Tests
             Assert.Equal(0, Run(inst, home, args.Concat(new[] { "G_Sysインストーラー上書モード_0_上書禁止_1_上書=1" }).ToArray()));
             Assert.Equal("original", File.ReadAllText(Path.Combine(dest, "a.txt")));
         }
+
+        static void Xdotool(string args)
+        {
+            using (var p = Process.Start(new ProcessStartInfo("xdotool", args) { UseShellExecute = false }))
+                Assert.True(p.WaitForExit(60000), "xdotool " + args);
+        }
+
+        [Fact]
+        public void KeyField_999EndsTheInstaller_12LeavesItOpen()
+        {
+            string home = Path.Combine(Path.GetTempPath(), "WelraLio_" + Guid.NewGuid().ToString("N"));
+            foreach (var (keys, ends) in new[] { ("999", true), ("12", false) })
+            {
+                using (var p = Start(Bin, home))
+                {
+                    Xdotool("search --sync --name Ver.1.0.0");
+                    System.Threading.Thread.Sleep(2000);
+                    Xdotool("type " + keys);
+                    Xdotool("key Return");
+                    bool exited = p.WaitForExit(ends ? 30000 : 5000);
+                    if (!exited) p.Kill();
+                    Assert.Equal(ends, exited);
+                    if (ends) Assert.Equal(0, p.ExitCode);
+                }
+            }
+        }
     }
 }
