@@ -28,7 +28,11 @@ namespace WelraLio
         {
             try
             {
-                Directory.CreateDirectory(str作成先フォルダ名);
+                //<  作成先フォルダが "" の時は、作業フォルダに作成する  >
+                if (str作成先フォルダ名 != "")
+                {
+                    Directory.CreateDirectory(str作成先フォルダ名);
+                }
                 string strショートカットFullPath = Path.Combine(str作成先フォルダ名, strファイル名.TrimStart('\\'));
 
                 WshShell shell = new WshShell();
