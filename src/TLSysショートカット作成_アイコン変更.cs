@@ -28,7 +28,7 @@ namespace WelraLio
         {
             try
             {
-                //<  作成先フォルダが "" の時は、作業フォルダに作成する  >
+                //<  作成先フォルダが "" の時は、カレントフォルダに作成する  >
                 if (str作成先フォルダ名 != "")
                 {
                     Directory.CreateDirectory(str作成先フォルダ名);
