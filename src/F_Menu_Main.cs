@@ -6,6 +6,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 using System.Runtime.ConstrainedExecution;
 using System.Windows.Forms;
 
@@ -1508,8 +1509,17 @@ namespace WelraLio
                 {
                     Console.WriteLine("指定したフォルダは存在します。");
                     // Every subfolder is searched, so a single file anywhere under the destination
-                    // counts as existing content.
-                    string[] files = Directory.GetFiles(workDir, "*.*", SearchOption.AllDirectories);
+                    // counts as existing content. The search stops at the first file, and a
+                    // subfolder that cannot be read counts as content too.
+                    string[] files;
+                    try
+                    {
+                        files = Directory.EnumerateFiles(workDir, "*.*", SearchOption.AllDirectories).Take(1).ToArray();
+                    }
+                    catch (UnauthorizedAccessException)
+                    {
+                        files = new string[] { workDir };
+                    }
                     if (files.Length > 0)
                     {
                         Console.WriteLine("フォルダ及びサブフォルダにはファイルが存在します:");
@@ -1805,6 +1815,11 @@ namespace WelraLio
         private void fncInstall_導入元_インストールZipフォルダ名FullPath(ref string strErrMsg)
         {
             string strZipFolder = CLS_str導入元_インストールZipフォルダ名FullPath;
+            // A package without the archive folder has nothing to unpack.
+            if (!Directory.Exists(strZipFolder))
+            {
+                return;
+            }
             // Only "*.zip" files directly in the archive folder are unpacked, not those in
             // subfolders.
             string[] zipFiles = Directory.GetFiles(strZipFolder, "*.zip");

@@ -77,8 +77,12 @@ namespace WelraLio.Tests
             Assert.True(File.Exists(Path.Combine(extra, "extra.lnk")));
 
             File.WriteAllText(Path.Combine(dest, "a.txt"), "changed");
+            // A package without インストールZip still ends with its shortcuts made.
+            Directory.Delete(Path.Combine(inst, "インストールZip"), true);
+            File.Delete(Path.Combine(home, "Desktop", "App.lnk"));
             Assert.Equal(0, Run(inst, home, args.Concat(new[] { "G_Sysインストーラー上書モード_0_上書禁止_1_上書=1" }).ToArray()));
             Assert.Equal("original", File.ReadAllText(Path.Combine(dest, "a.txt")));
+            Assert.True(File.Exists(Path.Combine(home, "Desktop", "App.lnk")));
         }
 
         static void Xdotool(string args)
