@@ -134,7 +134,7 @@ namespace WelraLio
         {
             // Only the message switch is needed here, because exclusions are compared directly
             // against the whole input below.
-            struct_ReadOnly struct名; //構造体 - 構造体に名前付け(１か所で定義）
+            struct_入力禁止文字確認_KeyPress_Type_数値001 struct名; //構造体 - 構造体に名前付け(１か所で定義）
             struct名.intMsgSW = intMsgSW;  //外部から入力
 
 
@@ -168,14 +168,14 @@ namespace WelraLio
                 // These tests compare the whole string, not each character, so the method is built
                 // for one typed key at a time. A longer text is judged by its ordering relative to
                 // the bounds.
-                s入力禁止文字確認メッセージ(ref struct名);
+                入力禁止文字確認_KeyPress_Type_数値001メッセージ(ref struct名);
                 bool実行結果 = false;
                 return bool実行結果;
             }
 
             if (strTString.CompareTo("A") >= 0 && strTString.CompareTo("Z") <= 0)
             {
-                s入力禁止文字確認メッセージ(ref struct名);
+                入力禁止文字確認_KeyPress_Type_数値001メッセージ(ref struct名);
                 bool実行結果 = false;
                 return bool実行結果;
             }
@@ -185,7 +185,7 @@ namespace WelraLio
             {
                 // Compared as strings, so the result follows string ordering rules rather than a
                 // pure character-code range. The code comments give the intended code points.
-                s入力禁止文字確認メッセージ(ref struct名);
+                入力禁止文字確認_KeyPress_Type_数値001メッセージ(ref struct名);
                 bool実行結果 = false;
                 return bool実行結果;
             }
@@ -193,7 +193,7 @@ namespace WelraLio
             // :(58)～@(64)
             if (strTString.CompareTo(":") >= 0 && strTString.CompareTo("@") <= 0)
             {
-                s入力禁止文字確認メッセージ(ref struct名);
+                入力禁止文字確認_KeyPress_Type_数値001メッセージ(ref struct名);
                 bool実行結果 = false;
                 return bool実行結果;
             }
@@ -201,7 +201,7 @@ namespace WelraLio
             // [(91)～`(96)
             if (strTString.CompareTo("[") >= 0 && strTString.CompareTo("`") <= 0)
             {
-                s入力禁止文字確認メッセージ(ref struct名);
+                入力禁止文字確認_KeyPress_Type_数値001メッセージ(ref struct名);
                 bool実行結果 = false;
                 return bool実行結果;
             }
@@ -388,9 +388,9 @@ namespace WelraLio
         //戻り値：
         //------------------------------------------------------------------------------
         //備考：　　　入力禁止文字確認
-        private static void s入力禁止文字確認メッセージ
+        private static void 入力禁止文字確認_KeyPress_Type_数値001メッセージ
         (
-        ref struct_ReadOnly struct変数  //参照渡し(ByRef）
+        ref struct_入力禁止文字確認_KeyPress_Type_数値001 struct変数  //参照渡し(ByRef）
         )
         {
             // Unlike the general message, this text is fixed and does not reflect exclusions.
@@ -439,7 +439,7 @@ namespace WelraLio
         /// Carries only the message switch, for the number-key check.
         /// </summary>
         [StructLayout(LayoutKind.Auto)]
-        private struct struct_ReadOnly  //構造体 -  宣言
+        private struct struct_入力禁止文字確認_KeyPress_Type_数値001  //構造体 -  宣言
         {
             public int intMsgSW;
         }
