@@ -19,7 +19,7 @@ namespace WelraLio
         #region "再定義ここから"
 
         private string CLS_strActiveControl_Name_Now = "";                            //<  項目Control[現在]
-        private Object CLS_objobjKeyCode_取得KeyDown_使用Validating = "";             //<  KeyCodeをValidatingで使用する用
+        private Object CLS_objKeyCode_取得KeyDown_使用Validating = "";             //<  KeyCodeをValidatingで使用する用
         private int CLS_intFileReadSW = 0;                                            //<  採用情報用      データ取得用SW
         private int CLS_intFileRead2SW = 0;                                           //<  採用情報用      データ取得用SW
         private int CLS_int画面入力データ確認キャンセルSW = 0;                        //<  入力データリセット用
@@ -397,7 +397,7 @@ namespace WelraLio
             CLS_strActiveControl_Name_Now = ActiveControl.Name;
             // Clearing the stored key means a focus change made by mouse is validated as an
             // ordinary move.
-            CLS_objobjKeyCode_取得KeyDown_使用Validating = "";
+            CLS_objKeyCode_取得KeyDown_使用Validating = "";
 
 
             //<  入力項目移動方法 項目別指定>
@@ -546,11 +546,11 @@ namespace WelraLio
 
             else
 
-            switch (CLS_objobjKeyCode_取得KeyDown_使用Validating)
+            switch (CLS_objKeyCode_取得KeyDown_使用Validating)
             {
                 case Keys.Return:
                     r = false;	 //[好きにしな]
-                    CLS_objobjKeyCode_取得KeyDown_使用Validating = "";
+                    CLS_objKeyCode_取得KeyDown_使用Validating = "";
                     fnc画面_リスト表示等_Validating();
                     break;
 
@@ -580,7 +580,7 @@ namespace WelraLio
 
             // The stored key is cleared so a later mouse move is not mistaken for Enter or an
             // arrow key.
-            CLS_objobjKeyCode_取得KeyDown_使用Validating = "";
+            CLS_objKeyCode_取得KeyDown_使用Validating = "";
 
             return r;
         }
@@ -660,7 +660,7 @@ namespace WelraLio
             //';';';';';';';';';';';';';';';';';' ActiveControl_Key ';';';';';';';';';';';';';';';';';';';';';
 
             CLS_strActiveControl_Name_Now = ActiveControl.Name;
-            CLS_objobjKeyCode_取得KeyDown_使用Validating = objKeyCode;
+            CLS_objKeyCode_取得KeyDown_使用Validating = objKeyCode;
 
             //<  Shift + Ctrl + T は処理済みとする>
             if (objKeyData is Keys keyData)
@@ -864,7 +864,7 @@ namespace WelraLio
                     r = true;
                 }
                 //<  項目Control[現在]記憶>
-                CLS_objobjKeyCode_取得KeyDown_使用Validating = "";
+                CLS_objKeyCode_取得KeyDown_使用Validating = "";
             }
 
 
@@ -1636,7 +1636,7 @@ namespace WelraLio
                     {
                         if (CLS_strオプション指定_ショートカット_作成先フォルダ名[i] != "")
                         {
-                            FncオプションショートカットNo(i, ref strErrMsg);
+                            fncオプションショートカットNo(i, ref strErrMsg);
                             
                         }
                     }
@@ -1958,7 +1958,7 @@ namespace WelraLio
         }
 
         //<  オプション指定の、追加ショートカットを作成する>
-        private void FncオプションショートカットNo(int intScutNo, ref string strErrMsg)
+        private void fncオプションショートカットNo(int intScutNo, ref string strErrMsg)
         {
             string strT_ショートカット_作成先フォルダ名 = CLS_strオプション指定_ショートカット_作成先フォルダ名[intScutNo];
             string strFolderCheck = strT_ショートカット_作成先フォルダ名;
