@@ -1355,10 +1355,10 @@ namespace WelraLio
             fnc印刷(0);
         }
 
-        #endregion [-their End Event handler-]
+        #endregion [-イベント- ハンドラ]
 
 
-        #region "their [-イベント- ハンドラ]"
+        #region "[-イベント- ハンドラ]"
         // 全コントロール共通
         private void Event_KeyDown(object sender, KeyEventArgs e)
         {
