@@ -459,7 +459,7 @@ namespace WelraLio
                 case '\r':
                     r = true;
                     break;
-                case (char)(27):
+                case (char)Keys.Escape:
                     r = true;
                     break;
             }
@@ -819,7 +819,7 @@ namespace WelraLio
             bool r = false;
 
             // A valid item always moves focus in the requested direction.
-            if (((fnc画面入力データ確認_項目別(CLS_strActiveControl_Name_Now))))
+            if (fnc画面入力データ確認_項目別(CLS_strActiveControl_Name_Now))
             {
                 if (intEnter_Down_UpSW == 0)
                 {
@@ -1192,13 +1192,13 @@ namespace WelraLio
                 this.Controls[str項目名].Text = VB.Left(this.Controls[str項目名].Text, 5);
 
                 var r1 = TLInput.入力禁止文字確認Type_001(this.Controls[str項目名].Text, intMsgSW);
-                if (!(r1))
+                if (!r1)
                 {
                     return r1;
                 }
                 else
                 {
-                    if (VB.Val(this.Controls[str項目名].Text) >= 0 && VB.Val(this.Controls[str項目名].Text) <= VB.Val("99999"))
+                    if (VB.Val(this.Controls[str項目名].Text) >= 0 && VB.Val(this.Controls[str項目名].Text) <= 99999)
                     {
                         // The "#" format writes 0 as an empty string, so an input of "0" leaves
                         // the field blank.
@@ -1224,7 +1224,7 @@ namespace WelraLio
                 this.Controls[str項目名].Text = VB.Left(this.Controls[str項目名].Text, 20);
 
                 var r1 = TLInput.入力禁止文字確認Type_001(this.Controls[str項目名].Text, intMsgSW);
-                if (!(r1))
+                if (!r1)
                 {
                     return r1;
                 }
@@ -1740,10 +1740,9 @@ namespace WelraLio
         //<  インストーラーフォームに画像を表示する>
         private void fncインストーラーフォーム表示画像の表示()
         {
-            string strImageFullPath = "";
             // The image name is relative to the executable's folder. A leading backslash is
             // removed so Path.Combine does not treat it as rooted.
-            strImageFullPath = Path.Combine(CLS_str実行EXEファイルディレクトリ名, CLS_strインストーラーフォーム表示画像.TrimStart('\\'));
+            string strImageFullPath = Path.Combine(CLS_str実行EXEファイルディレクトリ名, CLS_strインストーラーフォーム表示画像.TrimStart('\\'));
             if (File.Exists(strImageFullPath))
             {
                 pictureBox1.SizeMode = PictureBoxSizeMode.Zoom;
@@ -1840,8 +1839,7 @@ namespace WelraLio
 
         private void fncZipファイル_解凍_上書処理(ref string strErrMsg)
         {
-            string strResult = "";
-            strResult = TLZip.strインストールZip解凍_上書(CLS_str導入元_Zipファイル名FullPath, CLS_str導入先_FullPath);
+            string strResult = TLZip.strインストールZip解凍_上書(CLS_str導入元_Zipファイル名FullPath, CLS_str導入先_FullPath);
             // The unpack helper signals success with an empty string. Any other text is treated as
             // the error message.
             if (strResult == "")
@@ -1882,8 +1880,7 @@ namespace WelraLio
             // removed for the same Path.Combine reason.
             string strT_ショートカット_アイコンファイル名FullPath = Path.Combine(txtインストール先.Text.Trim(), CLS_strショートカット_アイコンファイル名.TrimStart('\\'));
 
-            string strショートカットFullPath = "";
-            strショートカットFullPath = Path.Combine(strT_ショートカット_作成先フォルダ名, strT_ショートカット_ファイル名.TrimStart('\\'));
+            string strショートカットFullPath = Path.Combine(strT_ショートカット_作成先フォルダ名, strT_ショートカット_ファイル名.TrimStart('\\'));
             // If a shortcut of the same name exists and confirmations are off, nothing is written
             // and the existing shortcut is kept.
             if (File.Exists(strショートカットFullPath))
@@ -1929,8 +1926,7 @@ namespace WelraLio
             string strT_ショートカット_ホットキー = CLS_strショートカット_ホットキー;
             string strT_ショートカット_アイコンファイル名FullPath = Path.Combine(txtインストール先.Text.Trim(), CLS_strショートカット_アイコンファイル名.TrimStart('\\'));
 
-            string strショートカットFullPath = "";
-            strショートカットFullPath = Path.Combine(strT_ショートカット_作成先フォルダ名, strT_ショートカット_ファイル名.TrimStart('\\'));
+            string strショートカットFullPath = Path.Combine(strT_ショートカット_作成先フォルダ名, strT_ショートカット_ファイル名.TrimStart('\\'));
             if (File.Exists(strショートカットFullPath))
             {
                 if (CLS_strオプション指定_確認メッセージ表示無し == "1")
@@ -1987,8 +1983,7 @@ namespace WelraLio
             // install folder.
             string strT_ショートカット_アイコンファイル名FullPath = CLS_strオプション指定_ショートカット_アイコンファイル名[intScutNo];
 
-            string strショートカットFullPath = "";
-            strショートカットFullPath = Path.Combine(strT_ショートカット_作成先フォルダ名, strT_ショートカット_ファイル名.TrimStart('\\'));
+            string strショートカットFullPath = Path.Combine(strT_ショートカット_作成先フォルダ名, strT_ショートカット_ファイル名.TrimStart('\\'));
             if (File.Exists(strショートカットFullPath))
             {
                 if (CLS_strオプション指定_確認メッセージ表示無し == "1")
