@@ -19,7 +19,7 @@ namespace WelraLio
         #region "再定義ここから"
 
         private string CLS_strActiveControl_Name_Now = "";                            //<  項目Control[現在]
-        private Object CLS_objKeyCode_取得KeyDown_使用Validating = "";             //<  KeyCodeをValidatingで使用する用
+        private Object CLS_objKeyCode_取得KeyDown_使用Validating = "";                //<  KeyCodeをValidatingで使用する用
         private int CLS_intFileReadSW = 0;                                            //<  採用情報用      データ取得用SW
         private int CLS_intFileRead2SW = 0;                                           //<  採用情報用      データ取得用SW
         private int CLS_int画面入力データ確認キャンセルSW = 0;                        //<  入力データリセット用
